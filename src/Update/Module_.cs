@@ -2,19 +2,19 @@ internal partial class Module
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void DestroyProgressCtrl(CProgressCtrl* ctrl);
+    public unsafe static partial void DestroyProgressCtrl(CProgressCtrl* ctrl);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern static void AfxThrowOleException(int hr);
+    public static partial void AfxThrowOleException(int hr);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern static void AfxThrowMemoryException();
+    public static partial void AfxThrowMemoryException();
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int InterlockedDecrement(int* addend);
+    public unsafe static partial int InterlockedDecrement(int* addend);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -78,7 +78,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int InvalidateRect(HWND__* hWnd, tagRECT* rect, int erase);
+    public unsafe static partial int InvalidateRect(HWND__* hWnd, tagRECT* rect, int erase);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -86,16 +86,16 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int WndDefault(CWnd* wnd);
+    public unsafe static partial int WndDefault(CWnd* wnd);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int EnableWindow(HWND__* hWnd, int enable);
+    public unsafe static partial int EnableWindow(HWND__* hWnd, int enable);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Runtime.CompilerServices.SpecialName()]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static CWnd* ConstructWnd(CWnd* wnd);
+    public unsafe static partial CWnd* ConstructWnd(CWnd* wnd);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -107,7 +107,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static ATL.IAtlStringMgr* AfxGetStringManager();
+    public unsafe static partial ATL.IAtlStringMgr* AfxGetStringManager();
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -123,35 +123,35 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int PtVisible(HDC__* hdc, int x, int y);
+    public unsafe static partial int PtVisible(HDC__* hdc, int x, int y);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int RectVisible(HDC__* hdc, tagRECT* rect);
+    public unsafe static partial int RectVisible(HDC__* hdc, tagRECT* rect);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int TextOutA(HDC__* hdc, int x, int y, sbyte* text, int count);
+    public unsafe static partial int TextOutA(HDC__* hdc, int x, int y, sbyte* text, int count);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int ExtTextOutA(HDC__* hdc, int x, int y, uint options, tagRECT* rect, sbyte* text, uint count, int* dxWidths);
+    public unsafe static partial int ExtTextOutA(HDC__* hdc, int x, int y, uint options, tagRECT* rect, sbyte* text, uint count, int* dxWidths);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int TabbedTextOutA(HDC__* hdc, int x, int y, sbyte* text, int count, int tabPositions, int* tabStopPositions, int tabOrigin);
+    public unsafe static partial int TabbedTextOutA(HDC__* hdc, int x, int y, sbyte* text, int count, int tabPositions, int* tabStopPositions, int tabOrigin);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int DrawTextA(HDC__* hdc, sbyte* text, int count, tagRECT* rect, uint format);
+    public unsafe static partial int DrawTextA(HDC__* hdc, sbyte* text, int count, tagRECT* rect, uint format);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int DrawTextExA(HDC__* hdc, sbyte* text, int count, tagRECT* rect, uint format, tagDRAWTEXTPARAMS* parameters);
+    public unsafe static partial int DrawTextExA(HDC__* hdc, sbyte* text, int count, tagRECT* rect, uint format, tagDRAWTEXTPARAMS* parameters);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int Escape(HDC__* hdc, int escape, int count, sbyte* inData, void* outData);
+    public unsafe static partial int Escape(HDC__* hdc, int escape, int count, sbyte* inData, void* outData);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -159,7 +159,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int IsWindow(HWND__* hWnd);
+    public unsafe static partial int IsWindow(HWND__* hWnd);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -180,7 +180,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void DestroyPaintDC(CPaintDC* dc);
+    public unsafe static partial void DestroyPaintDC(CPaintDC* dc);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -201,7 +201,7 @@ internal partial class Module
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Runtime.CompilerServices.SpecialName()]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static CPaintDC* ConstructPaintDC(CPaintDC* dc, CWnd* wnd);
+    public unsafe static partial CPaintDC* ConstructPaintDC(CPaintDC* dc, CWnd* wnd);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -241,7 +241,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int WideCharToMultiByte(uint codePage, uint flags, char* wideText, int wideLength, sbyte* multiByteText, int multiByteLength, sbyte* defaultChar, int* usedDefaultChar);
+    public unsafe static partial int WideCharToMultiByte(uint codePage, uint flags, char* wideText, int wideLength, sbyte* multiByteText, int multiByteLength, sbyte* defaultChar, int* usedDefaultChar);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -249,7 +249,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int InterlockedIncrement(int* addend);
+    public unsafe static partial int InterlockedIncrement(int* addend);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -259,6 +259,7 @@ internal partial class Module
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public extern unsafe static int lstrlenA(sbyte* text);
     
+    [System.Runtime.InteropServices.DllImport("libc")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public extern unsafe static void* memmove(void* destination, void* source, uint count);
@@ -270,23 +271,24 @@ internal partial class Module
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Runtime.CompilerServices.SpecialName()]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static CCmdTarget* ConstructCmdTarget(CCmdTarget* target);
+    public unsafe static partial CCmdTarget* ConstructCmdTarget(CCmdTarget* target);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int Shell_NotifyIconA(uint message, _NOTIFYICONDATAA* data);
+    public unsafe static partial int Shell_NotifyIconA(uint message, _NOTIFYICONDATAA* data);
     
+    [System.Runtime.InteropServices.DllImport("libc")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public extern unsafe static sbyte* strncpy(sbyte* destination, sbyte* source, uint count);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static AFX_MODULE_STATE* AfxGetModuleState();
+    public unsafe static partial AFX_MODULE_STATE* AfxGetModuleState();
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static HICON__* LoadIconA(HINSTANCE__* hInstance, sbyte* iconName);
+    public unsafe static partial HICON__* LoadIconA(HINSTANCE__* hInstance, sbyte* iconName);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -299,11 +301,11 @@ internal partial class Module
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Runtime.CompilerServices.SpecialName()]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static CWinApp* ConstructWinApp(CWinApp* app, sbyte* appName);
+    public unsafe static partial CWinApp* ConstructWinApp(CWinApp* app, sbyte* appName);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void DestroyWinApp(CWinApp* app);
+    public unsafe static partial void DestroyWinApp(CWinApp* app);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -335,27 +337,28 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static uint SizeofResource(HINSTANCE__* hModule, HRSRC__* hResource);
+    public unsafe static partial uint SizeofResource(HINSTANCE__* hModule, HRSRC__* hResource);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void* LockResource(void* resourceData);
+    public unsafe static partial void* LockResource(void* resourceData);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void* LoadResource(HINSTANCE__* hModule, HRSRC__* hResource);
+    public unsafe static partial void* LoadResource(HINSTANCE__* hModule, HRSRC__* hResource);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static HRSRC__* FindResourceA(HINSTANCE__* hModule, sbyte* name, sbyte* type);
+    public unsafe static partial HRSRC__* FindResourceA(HINSTANCE__* hModule, sbyte* name, sbyte* type);
     
+    [System.Runtime.InteropServices.DllImport("libc")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public extern unsafe static uint strlen(sbyte* text);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static HINSTANCE__* AfxFindStringResourceHandle(uint id);
+    public unsafe static partial HINSTANCE__* AfxFindStringResourceHandle(uint id);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -395,15 +398,15 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void DestroyDialog(CDialog* dialog);
+    public unsafe static partial void DestroyDialog(CDialog* dialog);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void DestroyStatic(CStatic* label);
+    public unsafe static partial void DestroyStatic(CStatic* label);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void DestroyButton(CButton* button);
+    public unsafe static partial void DestroyButton(CButton* button);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -439,7 +442,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int DoModal(CDialog* dialog);
+    public unsafe static partial int DoModal(CDialog* dialog);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -471,19 +474,19 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int RegCloseKey(HKEY__* hKey);
+    public unsafe static partial int RegCloseKey(HKEY__* hKey);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void InitializeCriticalSection(_RTL_CRITICAL_SECTION* criticalSection);
+    public unsafe static partial void InitializeCriticalSection(_RTL_CRITICAL_SECTION* criticalSection);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int RegCreateKeyExA(HKEY__* hKey, sbyte* subKey, uint reserved, sbyte* className, uint options, uint samDesired, _SECURITY_ATTRIBUTES* attributes, HKEY__** result, uint* disposition);
+    public unsafe static partial int RegCreateKeyExA(HKEY__* hKey, sbyte* subKey, uint reserved, sbyte* className, uint options, uint samDesired, _SECURITY_ATTRIBUTES* attributes, HKEY__** result, uint* disposition);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int RegOpenKeyExA(HKEY__* hKey, sbyte* subKey, uint options, uint samDesired, HKEY__** result);
+    public unsafe static partial int RegOpenKeyExA(HKEY__* hKey, sbyte* subKey, uint options, uint samDesired, HKEY__** result);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -499,7 +502,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int ShowWindow(CWnd* wnd, int showCommand);
+    public unsafe static partial int ShowWindow(CWnd* wnd, int showCommand);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -527,19 +530,19 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static HMENU__* GetSubMenu(HMENU__* hMenu, int position);
+    public unsafe static partial HMENU__* GetSubMenu(HMENU__* hMenu, int position);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static CMenu* MenuFromHandle(HMENU__* hMenu);
+    public unsafe static partial CMenu* MenuFromHandle(HMENU__* hMenu);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static HMENU__* LoadMenuA(HINSTANCE__* hInstance, sbyte* menuName);
+    public unsafe static partial HMENU__* LoadMenuA(HINSTANCE__* hInstance, sbyte* menuName);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int MenuAttach(CMenu* menu, HMENU__* hMenu);
+    public unsafe static partial int MenuAttach(CMenu* menu, HMENU__* hMenu);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -555,7 +558,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void DDX_Control(CDataExchange* dataExchange, int controlId, CWnd* control);
+    public unsafe static partial void DDX_Control(CDataExchange* dataExchange, int controlId, CWnd* control);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -689,7 +692,7 @@ internal partial class Module
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Runtime.CompilerServices.SpecialName()]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static CDialog* ConstructDialog(CDialog* dialog, uint templateId, CWnd* parent);
+    public unsafe static partial CDialog* ConstructDialog(CDialog* dialog, uint templateId, CWnd* parent);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
