@@ -76,14 +76,9 @@ internal partial class Module
             }
             return;
         }
-        long offset = pszSrc - (*((sbyte**)(self)));
-        int oldLength = *((int*)(((byte*)(data)) + 4));
+        // A source in the string's own text stays where it is: a shared block outlives the write,
+        // and a block of its own is large enough already; memmove takes the overlap.
         sbyte* buffer = GetBuffer(self, nLength);
-        if (((offset >= 0) 
-                    && (offset <= oldLength)))
-        {
-            pszSrc = buffer + offset;
-        }
         memmove(buffer, pszSrc, ((uint)(nLength)));
         *((int*)(((byte*)((*((ATL.CStringData**)(self))) - 1)) + 4)) = nLength;
         buffer[nLength] = 0;
