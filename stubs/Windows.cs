@@ -32,6 +32,11 @@ internal class Menu
     public System.Collections.Generic.List<int> Popups = new System.Collections.Generic.List<int>();
 }
 
+internal class RegistryKey
+{
+    public string Path;
+}
+
 internal class TrayIcon
 {
     public int Icon;
@@ -296,42 +301,43 @@ internal partial class Module
         return ((HMENU__*)(menu.Popups[position]));
     }
     
-    public static string KeyPath(int hKey)
+    // A predefined key (HKEY_CURRENT_USER...) is named by its number.
+    public unsafe static string KeyPath(HKEY__* hKey, sbyte* subKey)
     {
         
-        object path;
-        return (Handles.TryGetValue(hKey, out path) ? ((string)(path)) : hKey.ToString("X"));
+        RegistryKey key = HandleOf<RegistryKey>(hKey);
+        return (((key != null) ? key.Path : ((int)(hKey)).ToString("X")) + "\\" + new string(subKey));
     }
     
     public unsafe static partial int RegCreateKeyExA(HKEY__* hKey, sbyte* subKey, uint reserved, sbyte* className, uint options, uint samDesired, _SECURITY_ATTRIBUTES* attributes, HKEY__** result, uint* disposition)
     {
         
-        string path = KeyPath(((int)(hKey))) + "\\" + new string(subKey);
+        string path = KeyPath(hKey, subKey);
         bool created = RegistryKeys.Add(path);
         if ((disposition != null))
         {
             *disposition = (created ? 1u : 2u);
         }
-        *result = ((HKEY__*)(NewHandle(path)));
+        *result = ((HKEY__*)(NewHandle(new RegistryKey { Path = path })));
         return 0;
     }
     
     public unsafe static partial int RegOpenKeyExA(HKEY__* hKey, sbyte* subKey, uint options, uint samDesired, HKEY__** result)
     {
         
-        string path = KeyPath(((int)(hKey))) + "\\" + new string(subKey);
+        string path = KeyPath(hKey, subKey);
         if (!RegistryKeys.Contains(path))
         {
             return 2;
         }
-        *result = ((HKEY__*)(NewHandle(path)));
+        *result = ((HKEY__*)(NewHandle(new RegistryKey { Path = path })));
         return 0;
     }
     
     public unsafe static partial int RegCloseKey(HKEY__* hKey)
     {
         
-        if (((HandleOf<string>(hKey) == null) || !Handles.Remove(((int)(hKey)))))
+        if (((HandleOf<RegistryKey>(hKey) == null) || !Handles.Remove(((int)(hKey)))))
         {
             return 6;
         }
