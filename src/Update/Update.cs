@@ -1,8 +1,10 @@
 // The program's own classes, sized for the 32-bit layout that Module_.cs reads by byte offset, and
 // its start: theApp and the modal CUpdateDlg.
 
+// Holds its CWinApp base, so it is never smaller than what the base constructor writes.
 internal struct CUpdateApp
 {
+    CWinApp winApp;
 }
 
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 632)]
