@@ -839,7 +839,7 @@ internal partial class Module
         }
         if ((*((int*)(((byte*)(data)) + 12)) > 1))
         {
-            io(self, nLength);
+            Fork(self, nLength);
             return;
         }
         else
@@ -860,7 +860,7 @@ internal partial class Module
                 {
                     newLength = nLength;
                 }
-                ir(self, newLength);
+                Reallocate(self, newLength);
             }
         }
     }
@@ -892,7 +892,7 @@ internal partial class Module
     {
         
         ATL.CStringData* sourceData = (*((ATL.CStringData**)(strSrc))) - 1;
-        *((int*)(self)) = ((int)(jt(sourceData))) + 16;
+        *((int*)(self)) = ((int)(AddRefData(sourceData))) + 16;
         return self;
     }
     
@@ -1020,7 +1020,7 @@ internal partial class Module
             hInstance = AfxFindStringResourceHandle(id);
             if ((hInstance != null))
             {
-                kr(self, hInstance, id);
+                LoadString(self, hInstance, id);
             }
             loaded = true;
         }
@@ -1035,7 +1035,7 @@ internal partial class Module
         {
             return 0;
         }
-        return kr(self, hInstance, nID);
+        return LoadString(self, hInstance, nID);
     }
     
     public unsafe static ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* hInstance, uint id)
@@ -1046,7 +1046,7 @@ internal partial class Module
         {
             return null;
         }
-        return kt(hInstance, hResource, id);
+        return GetStringResourceImage(hInstance, hResource, id);
     }
     
     public unsafe static void SetString(ATL.e* self, sbyte* pszSrc)
@@ -1061,7 +1061,7 @@ internal partial class Module
         {
             length = ((int)(strlen(pszSrc)));
         }
-        js(self, pszSrc, length);
+        SetString(self, pszSrc, length);
     }
     
     public unsafe static void CloseKey(ATL.CRegKey* self)

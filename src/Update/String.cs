@@ -1,6 +1,7 @@
-// The program's CString logic that Module_.cs calls under its own names (jt, io, ir, js, kr, kt):
-// reference-counted string data (ATL.CStringData: +0 string manager, +4 length, +8 allocated
-// length, +12 references, characters from +16), and strings loaded from the string table.
+// The program's CString logic that Module_.cs calls (AddRefData, Fork, Reallocate, and the longer
+// forms of SetString, LoadString and GetStringResourceImage): reference-counted string data
+// (ATL.CStringData: +0 string manager, +4 length, +8 allocated length, +12 references, characters
+// from +16), and strings loaded from the string table.
 
 internal partial class Module
 {
@@ -27,14 +28,14 @@ internal partial class Module
         }
     }
     
-    public unsafe static ATL.CStringData* jt(ATL.CStringData* data)
+    public unsafe static ATL.CStringData* AddRefData(ATL.CStringData* data)
     {
         
         InterlockedIncrement(((int*)(((byte*)(data)) + 12)));
         return data;
     }
     
-    public unsafe static void io(ATL.e* self, int nLength)
+    public unsafe static void Fork(ATL.e* self, int nLength)
     {
         
         ATL.CStringData* oldData = (*((ATL.CStringData**)(self))) - 1;
@@ -50,7 +51,7 @@ internal partial class Module
         *((ATL.CStringData**)(self)) = newData + 1;
     }
     
-    public unsafe static void ir(ATL.e* self, int nLength)
+    public unsafe static void Reallocate(ATL.e* self, int nLength)
     {
         
         ATL.CStringData* oldData = (*((ATL.CStringData**)(self))) - 1;
@@ -62,7 +63,7 @@ internal partial class Module
         *((ATL.CStringData**)(self)) = newData + 1;
     }
     
-    public unsafe static void js(ATL.e* self, sbyte* pszSrc, int nLength)
+    public unsafe static void SetString(ATL.e* self, sbyte* pszSrc, int nLength)
     {
         
         ATL.CStringData* data = (*((ATL.CStringData**)(self))) - 1;
@@ -84,7 +85,7 @@ internal partial class Module
         buffer[nLength] = 0;
     }
     
-    public unsafe static int kr(ATL.c* self, HINSTANCE__* hInstance, uint id)
+    public unsafe static int LoadString(ATL.c* self, HINSTANCE__* hInstance, uint id)
     {
         
         ATL.ATLSTRINGRESOURCEIMAGE* image = GetStringResourceImage(hInstance, id);
@@ -102,7 +103,7 @@ internal partial class Module
         return 1;
     }
     
-    public unsafe static ATL.ATLSTRINGRESOURCEIMAGE* kt(HINSTANCE__* hInstance, HRSRC__* hResource, uint id)
+    public unsafe static ATL.ATLSTRINGRESOURCEIMAGE* GetStringResourceImage(HINSTANCE__* hInstance, HRSRC__* hResource, uint id)
     {
         
         void* resourceData = LoadResource(hInstance, hResource);
