@@ -204,12 +204,12 @@ internal struct _OSVERSIONINFOA
 namespace ATL
 {
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct e
+    internal struct CSimpleStringT
     {
     }
 
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-    internal struct c
+    internal struct CStringT
     {
     }
 

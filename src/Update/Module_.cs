@@ -630,7 +630,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static int QueryInfo(CHttpFile* file, uint infoLevel, ATL.c* result, uint* index);
+    public extern unsafe static int QueryInfo(CHttpFile* file, uint infoLevel, ATL.CStringT* result, uint* index);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -675,7 +675,7 @@ internal partial class Module
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    public extern unsafe static void AfxGetRoot(sbyte* path, ATL.c* root);
+    public extern unsafe static void AfxGetRoot(sbyte* path, ATL.CStringT* root);
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -804,7 +804,7 @@ internal partial class Module
         
     }
     
-    public unsafe static sbyte* GetBuffer(ATL.e* self, int nMinBufferLength)
+    public unsafe static sbyte* GetBuffer(ATL.CSimpleStringT* self, int nMinBufferLength)
     {
         
         ATL.CStringData* data = (*((ATL.CStringData**)(self))) - 1;
@@ -815,7 +815,7 @@ internal partial class Module
         return (*((sbyte**)(self)));
     }
     
-    public unsafe static sbyte* PrepareWrite(ATL.e* self, int nLength)
+    public unsafe static sbyte* PrepareWrite(ATL.CSimpleStringT* self, int nLength)
     {
         
         ATL.CStringData* data = (*((ATL.CStringData**)(self))) - 1;
@@ -826,7 +826,7 @@ internal partial class Module
         return (*((sbyte**)(self)));
     }
     
-    public unsafe static void PrepareWrite2(ATL.e* self, int nLength)
+    public unsafe static void PrepareWrite2(ATL.CSimpleStringT* self, int nLength)
     {
         
         int newLength;
@@ -888,7 +888,7 @@ internal partial class Module
     }
     
     [System.Runtime.CompilerServices.SpecialName()]
-    public unsafe static ATL.e* CopyString(ATL.e* self, ATL.e* strSrc)
+    public unsafe static ATL.CSimpleStringT* CopyString(ATL.CSimpleStringT* self, ATL.CSimpleStringT* strSrc)
     {
         
         ATL.CStringData* sourceData = (*((ATL.CStringData**)(strSrc))) - 1;
@@ -1007,7 +1007,7 @@ internal partial class Module
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public unsafe static bool CheckImplicitLoad(ATL.c* self, void* pv)
+    public unsafe static bool CheckImplicitLoad(ATL.CStringT* self, void* pv)
     {
         
         HINSTANCE__* hInstance;
@@ -1027,7 +1027,7 @@ internal partial class Module
         return loaded;
     }
     
-    public unsafe static int LoadString(ATL.c* self, uint nID)
+    public unsafe static int LoadString(ATL.CStringT* self, uint nID)
     {
         
         HINSTANCE__* hInstance = AfxFindStringResourceHandle(nID);
@@ -1049,7 +1049,7 @@ internal partial class Module
         return GetStringResourceImage(hInstance, hResource, id);
     }
     
-    public unsafe static void SetString(ATL.e* self, sbyte* pszSrc)
+    public unsafe static void SetString(ATL.CSimpleStringT* self, sbyte* pszSrc)
     {
         
         int length;

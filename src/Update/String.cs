@@ -6,7 +6,7 @@
 internal partial class Module
 {
     [System.Runtime.CompilerServices.SpecialName()]
-    public unsafe static ATL.e* ConstructString(ATL.e* self)
+    public unsafe static ATL.CSimpleStringT* ConstructString(ATL.CSimpleStringT* self)
     {
         
         *((ATL.CStringData**)(self)) = StringMgrGetNilString(AfxGetStringManager()) + 1;
@@ -35,7 +35,7 @@ internal partial class Module
         return data;
     }
     
-    public unsafe static void Fork(ATL.e* self, int nLength)
+    public unsafe static void Fork(ATL.CSimpleStringT* self, int nLength)
     {
         
         ATL.CStringData* oldData = (*((ATL.CStringData**)(self))) - 1;
@@ -51,7 +51,7 @@ internal partial class Module
         *((ATL.CStringData**)(self)) = newData + 1;
     }
     
-    public unsafe static void Reallocate(ATL.e* self, int nLength)
+    public unsafe static void Reallocate(ATL.CSimpleStringT* self, int nLength)
     {
         
         ATL.CStringData* oldData = (*((ATL.CStringData**)(self))) - 1;
@@ -63,7 +63,7 @@ internal partial class Module
         *((ATL.CStringData**)(self)) = newData + 1;
     }
     
-    public unsafe static void SetString(ATL.e* self, sbyte* pszSrc, int nLength)
+    public unsafe static void SetString(ATL.CSimpleStringT* self, sbyte* pszSrc, int nLength)
     {
         
         ATL.CStringData* data = (*((ATL.CStringData**)(self))) - 1;
@@ -85,7 +85,7 @@ internal partial class Module
         buffer[nLength] = 0;
     }
     
-    public unsafe static int LoadString(ATL.c* self, HINSTANCE__* hInstance, uint id)
+    public unsafe static int LoadString(ATL.CStringT* self, HINSTANCE__* hInstance, uint id)
     {
         
         ATL.ATLSTRINGRESOURCEIMAGE* image = GetStringResourceImage(hInstance, id);
@@ -96,7 +96,7 @@ internal partial class Module
         char* text = ((char*)(((byte*)(image)) + 2));
         int textLength = *((ushort*)(image));
         int length = WideCharToMultiByte(0, 0, text, textLength, null, 0, null, null);
-        sbyte* buffer = GetBuffer(((ATL.e*)(self)), length);
+        sbyte* buffer = GetBuffer(((ATL.CSimpleStringT*)(self)), length);
         WideCharToMultiByte(0, 0, text, textLength, buffer, length, null, null);
         *((int*)(((byte*)((*((ATL.CStringData**)(self))) - 1)) + 4)) = length;
         buffer[length] = 0;

@@ -5,7 +5,7 @@ public unsafe class StringTests
         return (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(text);
     }
 
-    static int Field(ATL.e* text, int offset)
+    static int Field(ATL.CSimpleStringT* text, int offset)
     {
         return *(int*)((byte*)(*(ATL.CStringData**)text - 1) + offset);
     }
@@ -13,7 +13,7 @@ public unsafe class StringTests
     [Xunit.Fact]
     public void SetStringThenGetBufferGrowsKeepingTheText()
     {
-        ATL.e text;
+        ATL.CSimpleStringT text;
         Module.ConstructString(&text);
         Module.SetString(&text, Ansi("hello"));
         Xunit.Assert.Equal(5, Field(&text, 8));
@@ -27,7 +27,7 @@ public unsafe class StringTests
     [Xunit.Fact]
     public void ACopySharesTheDataUntilItIsWritten()
     {
-        ATL.e text, copy;
+        ATL.CSimpleStringT text, copy;
         Module.ConstructString(&text);
         Module.SetString(&text, Ansi("hello"));
         Module.CopyString(&copy, &text);
@@ -43,7 +43,7 @@ public unsafe class StringTests
     [Xunit.Fact]
     public void SetStringTakesPartOfItsOwnTextOrNothing()
     {
-        ATL.e text, empty;
+        ATL.CSimpleStringT text, empty;
         Module.ConstructString(&text);
         Module.ConstructString(&empty);
         Module.SetString(&text, Ansi("hello"));
@@ -57,9 +57,9 @@ public unsafe class StringTests
     [Xunit.Fact]
     public void LoadStringReadsTheStringTable()
     {
-        ATL.c title, none;
-        Module.ConstructString((ATL.e*)&title);
-        Module.ConstructString((ATL.e*)&none);
+        ATL.CStringT title, none;
+        Module.ConstructString((ATL.CSimpleStringT*)&title);
+        Module.ConstructString((ATL.CSimpleStringT*)&none);
         Xunit.Assert.Equal(1, Module.LoadString(&title, 57344));
         Xunit.Assert.Equal("Update", new string(*(sbyte**)&title));
         Xunit.Assert.Equal(0, Module.LoadString(&none, 57345));
@@ -70,8 +70,8 @@ public unsafe class StringTests
     [Xunit.Fact]
     public void CheckImplicitLoadLoadsAResourceNumberOnly()
     {
-        ATL.c text;
-        Module.ConstructString((ATL.e*)&text);
+        ATL.CStringT text;
+        Module.ConstructString((ATL.CSimpleStringT*)&text);
         Xunit.Assert.False(Module.CheckImplicitLoad(&text, Ansi("57344")));
         Xunit.Assert.Equal("", new string(*(sbyte**)&text));
         Xunit.Assert.True(Module.CheckImplicitLoad(&text, (void*)57344));
