@@ -918,7 +918,6 @@ internal partial class Module
         HICON__* hIcon = null;
         if ((uID != 0))
         {
-            AfxGetModuleState();
             hIcon = LoadIconA(*((HINSTANCE__**)(((byte*)(AfxGetModuleState())) + 12)), ((sbyte*)(((ushort)(uID)))));
         }
         return SetIcon(self, hIcon, null);
@@ -928,28 +927,17 @@ internal partial class Module
     {
         
         *((int*)(((byte*)(self)) + 40)) = 0;
-        CTrayIcon* iconSlot;
+        int* iconSlot = ((int*)(((byte*)(self)) + 48));
         uint message;
         if ((hicon != null))
         {
-            iconSlot = ((CTrayIcon*)(((byte*)(self)) + 48));
-            int hadIcon;
-            if ((*((int*)(iconSlot)) == 0))
-            {
-                hadIcon = 0;
-            }
-            else
-            {
-                hadIcon = 1;
-            }
-            message = ((uint)(hadIcon));
-            *((int*)(iconSlot)) = ((int)(hicon));
+            message = ((*iconSlot == 0) ? 0u : 1u);
+            *iconSlot = ((int)(hicon));
             *((int*)(((byte*)(self)) + 40)) = 2;
         }
         else
         {
-            iconSlot = ((CTrayIcon*)(((byte*)(self)) + 48));
-            if ((*((int*)(iconSlot)) == 0))
+            if ((*iconSlot == 0))
             {
                 return 1;
             }
@@ -972,7 +960,7 @@ internal partial class Module
         if (((message == 2) 
                     || (result == 0)))
         {
-            *((int*)(iconSlot)) = 0;
+            *iconSlot = 0;
         }
         return result;
     }
