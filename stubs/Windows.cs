@@ -1,5 +1,5 @@
 // Stand-in for Windows (user32, gdi32, shell32, advapi32, kernel32), which can't be had here: the
-// functions that Module_.cs's jobs call, keeping the state Windows would keep (windows, the tray,
+// functions that Module_.cs's code calls, keeping the state Windows would keep (windows, the tray,
 // device contexts, menus, registry keys, the module's resources) so that the program's own code
 // computes its results for real. One table holds every handle, as small positive numbers.
 

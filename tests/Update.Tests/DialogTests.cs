@@ -1,6 +1,6 @@
 using System.Linq;
 
-// The jobs on the dialog as Main creates and runs it.
+// The dialog as Main creates and runs it.
 public unsafe class DialogTests : System.IDisposable
 {
     readonly CUpdateDlg* dlg = (CUpdateDlg*)Module.AllocZeroed(sizeof(CUpdateDlg));

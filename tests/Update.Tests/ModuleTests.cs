@@ -2,7 +2,7 @@ using System.Linq;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
-// The jobs that stand apart from the dialog: the popup menu, the registry key, the critical
+// What stands apart from the dialog: the popup menu, the registry key, the critical
 // section and the error calls.
 public unsafe class ModuleTests
 {
